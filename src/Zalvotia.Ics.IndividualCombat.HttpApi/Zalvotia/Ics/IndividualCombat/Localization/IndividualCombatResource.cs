@@ -1,0 +1,5 @@
+namespace Zalvotia.Ics.IndividualCombat.Localization;
+
+public class IndividualCombatResource
+{
+}
