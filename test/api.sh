@@ -3,3 +3,7 @@ dotnet run --project src/Zalvotia.Ics.IndividualCombat.HttpApi --urls http://127
 trap "kill $!" EXIT
 api=http://127.0.0.1:5080/api/ics/individual-combat
 curl -s --retry-connrefused --retry-delay 1 --retry 120 $api/accounts/account >/dev/null
+post() { curl -sf -H Content-Type:application/json -d "$2" $api/$1 >/dev/null; }
+post accounts/account '{"name":"Li"}' &&
+curl -sf "$api/accounts/account?Sorting=Name%20desc" | grep -q '"name":"Li"' &&
+echo "1 passed, 0 failed"

@@ -35,6 +35,26 @@ namespace Volo.Abp.Application.Services
         Task<TEntityDto> GetAsync(TKey id);
         Task<PagedResultDto<TEntityDto>> GetListAsync(TGetListInput input);
     }
+
+    public abstract class CrudAppService<TEntityDto, TCreateInput, TUpdateInput> : ICrudAppService<TEntityDto, Guid, PagedAndSortedResultRequestDto, TCreateInput, TUpdateInput>
+    {
+        protected ConcurrentDictionary<Guid, TEntityDto> Items { get; } = new();
+        public Task<TEntityDto> CreateAsync(TCreateInput input) => Save(Guid.NewGuid(), input);
+        public Task<TEntityDto> UpdateAsync(Guid id, TUpdateInput input) =>
+            Items.ContainsKey(id) ? Save(id, input) : throw new KeyNotFoundException();
+        public Task DeleteAsync(Guid id) => Task.FromResult(Items.TryRemove(id, out _));
+        public Task<TEntityDto> GetAsync(Guid id) => Task.FromResult(Items[id]);
+        public Task<PagedResultDto<TEntityDto>> GetListAsync(PagedAndSortedResultRequestDto input) =>
+            Task.FromResult(new PagedResultDto<TEntityDto>(Items.Count, Items.Values.AsQueryable()
+                .OrderBy(input.Sorting ?? "Id").Skip(input.SkipCount).Take(input.MaxResultCount).ToList()));
+
+        private Task<TEntityDto> Save(Guid id, object input)
+        {
+            var node = JsonSerializer.SerializeToNode(input);
+            node["Id"] = id;
+            return Task.FromResult(Items[id] = node.Deserialize<TEntityDto>());
+        }
+    }
 }
 
 namespace Volo.Abp.Modularity

@@ -21,13 +21,13 @@ public class IndividualCombatAccountController : IndividualCombatController, IIn
 
     [HttpPost]
     [Route("")]
-    public virtual Task<IndividualCombatAccountDto> CreateAsync(CreateIndividualCombatAccountDto input)
+    public virtual Task<IndividualCombatAccountDto> CreateAsync([FromBody] CreateIndividualCombatAccountDto input)
     {
         return _service.CreateAsync(input);
     }
     [HttpPut]
     [Route("{id}")]
-    public virtual Task<IndividualCombatAccountDto> UpdateAsync(Guid id, UpdateIndividualCombatAccountDto input)
+    public virtual Task<IndividualCombatAccountDto> UpdateAsync(Guid id, [FromBody] UpdateIndividualCombatAccountDto input)
     {
         return _service.UpdateAsync(id, input);
     }
