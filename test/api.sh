@@ -6,4 +6,6 @@ curl -s --retry-connrefused --retry-delay 1 --retry 120 $api/accounts/account >/
 post() { curl -sf -H Content-Type:application/json -d "$2" $api/$1 >/dev/null; }
 post accounts/account '{"name":"Li"}' &&
 curl -sf "$api/accounts/account?Sorting=Name%20desc" | grep -q '"name":"Li"' &&
-echo "1 passed, 0 failed"
+post records/record '{"accountId":"3fa85f64-5717-4562-b3fc-2c963f66afa6"}' &&
+curl -sf $api/records/record | grep -q '"totalCount":1' &&
+echo "2 passed, 0 failed"

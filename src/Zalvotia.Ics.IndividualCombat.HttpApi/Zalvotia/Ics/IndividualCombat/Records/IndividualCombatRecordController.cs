@@ -21,13 +21,13 @@ public class IndividualCombatRecordController : IndividualCombatController, IInd
 
     [HttpPost]
     [Route("")]
-    public virtual Task<IndividualCombatRecordDto> CreateAsync(CreateIndividualCombatRecordDto input)
+    public virtual Task<IndividualCombatRecordDto> CreateAsync([FromBody] CreateIndividualCombatRecordDto input)
     {
         return _service.CreateAsync(input);
     }
     [HttpPut]
     [Route("{id}")]
-    public virtual Task<IndividualCombatRecordDto> UpdateAsync(Guid id, UpdateIndividualCombatRecordDto input)
+    public virtual Task<IndividualCombatRecordDto> UpdateAsync(Guid id, [FromBody] UpdateIndividualCombatRecordDto input)
     {
         return _service.UpdateAsync(id, input);
     }
