@@ -8,4 +8,6 @@ post accounts/account '{"name":"Li"}' &&
 curl -sf "$api/accounts/account?Sorting=Name%20desc" | grep -q '"name":"Li"' &&
 post records/record '{"accountId":"3fa85f64-5717-4562-b3fc-2c963f66afa6"}' &&
 curl -sf $api/records/record | grep -q '"totalCount":1' &&
-echo "2 passed, 0 failed"
+post records/position/D1 '{"longitude":116.4,"latitude":39.9}' &&
+curl -sf "$api/records/position?DeviceNo=D1" | grep -q '"deviceNo":"D1"' &&
+echo "3 passed, 0 failed"
